@@ -48,7 +48,7 @@ namespace IPtoSerial
         public bool ConfigurePorts(string CommPort, int BaudRate)
         {
             bool returnStatus = false;
-            string strConfigFileURL = Application.StartupPath + @"\ConfigPorts.ini";
+            string strConfigFileURL = Path.Combine(Application.StartupPath, "ConfigPorts.ini");
             char[] delimiterChars = { ':' };
             string[] words;
             string strNextLine;
