@@ -9,6 +9,7 @@ namespace IPtoSerial
 			if (disposing && components != null)
 			{
 				components.Dispose();
+				notifyIcon1.Dispose();
 			}
 			base.Dispose(disposing);
 		}

@@ -13,6 +13,11 @@ namespace IPtoSerial.Tests
             return form.Controls.Find(name, true).Single();
         }
 
+        private static object Field(MainStatusWindow window, string name)
+        {
+            return typeof(MainStatusWindow).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(window);
+        }
+
         [Fact]
         public void RowsAreLabelledFromConfigPorts()
         {
@@ -42,14 +47,32 @@ namespace IPtoSerial.Tests
                     window.WindowState = FormWindowState.Minimized;
                     Assert.True(Bench.Until(() => !window.ShowInTaskbar && !Bench.OnScreen(window.Text)));
 
-                    ToolStripMenuItem status = (ToolStripMenuItem)typeof(MainStatusWindow)
-                        .GetField("statusWindowToolStripMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(window);
+                    ToolStripMenuItem status = (ToolStripMenuItem)Field(window, "statusWindowToolStripMenuItem");
                     // Under Mono the first click reads WindowState as Normal, stale since ShowInTaskbar
-                    // recreated the window, and so does not restore it; the second click does.
+                    // recreated the window, and so does not restore it; it reads Minimized a moment
+                    // after that click, and then the second click does.
                     status.PerformClick();
-                    Application.DoEvents();
+                    Assert.True(Bench.Until(() => window.WindowState == FormWindowState.Minimized));
                     status.PerformClick();
                     Assert.True(Bench.Until(() => Bench.OnScreen(window.Text)));
+                }
+            }
+        }
+
+        [Fact]
+        public void ExitClosesTheWindowAndItsTrayIcon()
+        {
+            using (Bench bench = new Bench())
+            {
+                bench.Section("1", "Bench port", "COM9");
+                using (MainStatusWindow window = new MainStatusWindow())
+                {
+                    window.Show();
+                    bool trayIconDisposed = false;
+                    ((NotifyIcon)Field(window, "notifyIcon1")).Disposed += (sender, e) => trayIconDisposed = true;
+                    ((ToolStripMenuItem)Field(window, "exitToolStripMenuItem")).PerformClick();
+                    Assert.True(window.IsDisposed);
+                    Assert.True(trayIconDisposed);
                 }
             }
         }
