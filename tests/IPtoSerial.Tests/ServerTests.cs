@@ -1,6 +1,9 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using Xunit;
 
 namespace IPtoSerial.Tests
@@ -121,6 +124,38 @@ namespace IPtoSerial.Tests
                 using (TcpClient client = Bench.Connect(port))
                 {
                     Assert.True(Bench.Until(() => remote));
+                }
+            }
+        }
+
+        [Fact]
+        public void FilePlaybackRebroadcastsFromItsAdapter()
+        {
+            using (Bench bench = new Bench())
+            using (UdpClient receiver = new UdpClient(new IPEndPoint(IPAddress.Broadcast, 11004)))
+            {
+                receiver.Client.ReceiveTimeout = 5000;
+                int port = bench.Section("FPB", "File Playback", "FPB");
+                Server server = new Server();
+                List<bool> local = new List<bool>();
+                server.LocalConnectStatusEvent += (sender, e) => local.Add(e);
+
+                Environment.SetEnvironmentVariable("FILE_PLAYBACK_ADAPTER", "lo");
+                try
+                {
+                    Assert.True(server.ConfigurePorts("FPB", 0));
+                }
+                finally
+                {
+                    Environment.SetEnvironmentVariable("FILE_PLAYBACK_ADAPTER", null);
+                }
+                Assert.Equal(new[] { true }, local);
+                server.Listen();
+                using (TcpClient client = Bench.Connect(port))
+                {
+                    Bench.Send(client, "played back");
+                    IPEndPoint from = null;
+                    Assert.Equal("played back", Encoding.ASCII.GetString(receiver.Receive(ref from)));
                 }
             }
         }
