@@ -2,14 +2,10 @@
 // rebroadcasts from: no Linux adapter can hold that name (Linux names hold no spaces).
 // It stands in for System.Net.NetworkInformation.NetworkInterface with only what Server
 // calls: this machine's adapters under their own names, but the one that the environment
-// variable FILE_PLAYBACK_ADAPTER names is called "File Playback Connection". Each adapter
-// shows its IPv4 addresses only, since Server binds the last one listed and a UdpClient on
-// an IPv6 address cannot send to IPAddress.Broadcast.
+// variable FILE_PLAYBACK_ADAPTER names is called "File Playback Connection".
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Net.NetworkInformation;
-using System.Net.Sockets;
 
 namespace IPtoSerial
 {
@@ -31,34 +27,9 @@ namespace IPtoSerial
                 .ToArray();
         }
 
-        public IPProperties GetIPProperties()
+        public IPInterfaceProperties GetIPProperties()
         {
-            return new IPProperties { UnicastAddresses = new IPv4Addresses(adapter.GetIPProperties().UnicastAddresses) };
-        }
-
-        public class IPProperties
-        {
-            public UnicastIPAddressInformationCollection UnicastAddresses;
-        }
-
-        private class IPv4Addresses : UnicastIPAddressInformationCollection
-        {
-            private List<UnicastIPAddressInformation> addresses;
-
-            public IPv4Addresses(UnicastIPAddressInformationCollection all)
-            {
-                addresses = all.Where(address => address.Address.AddressFamily == AddressFamily.InterNetwork).ToList();
-            }
-
-            public override int Count
-            {
-                get { return addresses.Count; }
-            }
-
-            public override IEnumerator<UnicastIPAddressInformation> GetEnumerator()
-            {
-                return addresses.GetEnumerator();
-            }
+            return adapter.GetIPProperties();
         }
     }
 }

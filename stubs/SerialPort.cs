@@ -1,7 +1,8 @@
 // Stand-in for System.IO.Ports.SerialPort under Mono, whose own SerialPort on Linux
 // cannot set ReceivedBytesThreshold, never raises DataReceived and cannot open a
 // pseudo-terminal. It opens the port name as a file (the terminal that
-// stubs/serial-devices.sh links), with only the members that Server calls.
+// stubs/serial-devices.sh links), with only the members that Server calls; like the
+// real one, it refuses an empty port name when it is made.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -25,6 +26,10 @@ namespace IPtoSerial
 
         public SerialPort(string portName)
         {
+            if (portName == "")
+            {
+                throw new ArgumentException("The port name cannot be empty.", "portName");
+            }
             this.portName = portName;
         }
 

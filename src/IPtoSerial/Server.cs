@@ -119,7 +119,7 @@ namespace IPtoSerial
                         {
                             IPEnumerator.MoveNext();
                             UnicastIPAddressInformation uniCastInfo = (UnicastIPAddressInformation)IPEnumerator.Current;
-                            if (NIC.Name == "File Playback Connection")
+                            if (NIC.Name == "File Playback Connection" && uniCastInfo.Address.AddressFamily == AddressFamily.InterNetwork)
                             {
                                 FilePlaybackIPAddr = uniCastInfo.Address;
                                 //Update GUI
@@ -144,6 +144,8 @@ namespace IPtoSerial
 
             else 
             {
+                try
+                {
                     serialPort = new SerialPort(strCommPort);
                     // Delegate for serial port Receive.
 
@@ -155,8 +157,6 @@ namespace IPtoSerial
                 serialPort.BaudRate = BaudRate;
                     serialPort.ReceivedBytesThreshold = 1;
                     serialPort.DataReceived += new SerialDataReceivedEventHandler(serialPort_DataReceived);
-                try
-                {
                     serialPort.Open();
                     OnLocalConnectStatusEvent(true);
                 }
@@ -191,15 +191,24 @@ namespace IPtoSerial
 
                     // do local forwarding to remotes
 
-                    for (int i = 0; i < m_workerRemoteList.Count; i++)
+                    lock (m_workerRemoteList)
                     {
-                        workerSocket = ((RemoteSocket)m_workerRemoteList[i]).mySocket;
-                        if (workerSocket != null)
+                        for (int i = 0; i < m_workerRemoteList.Count; i++)
                         {
-                            if (workerSocket.Connected)
+                            workerSocket = ((RemoteSocket)m_workerRemoteList[i]).mySocket;
+                            if (workerSocket != null)
                             {
-
-                                workerSocket.Send(buffer);
+                                if (workerSocket.Connected)
+                                {
+                                    try
+                                    {
+                                        workerSocket.Send(buffer);
+                                    }
+                                    catch (Exception)
+                                    {
+                                        // a remote that has gone is dropped by its own receive
+                                    }
+                                }
                             }
                         }
                     }
@@ -277,6 +286,9 @@ namespace IPtoSerial
             catch (SocketException)
             {
                 OnRemoteConnectStatusEvent(false);
+
+                // one failed connection: keep listening to other remote inputs
+                m_socListener.BeginAccept(new AsyncCallback(OnRemoteConnect), null);
             }
         }
 
@@ -378,6 +390,7 @@ namespace IPtoSerial
             catch (SocketException)
             {
                 string str = "Remote at " + theSockId.m_remoteAddress + " Disconnected" + "\n";
+                theSockId.m_currentSocket.Close();
 
                 lock (m_workerRemoteList)
                 {
@@ -390,6 +403,12 @@ namespace IPtoSerial
                     // do not transmit to PMU
                     OnRemoteConnectStatusEvent(false);
                 }
+            }
+            catch (Exception)
+            {
+                // the local serial port or playback adapter is not open: show it, keep the remote
+                OnLocalConnectStatusEvent(false);
+                WaitForData(theSockId.m_currentRemoteSocket, theSockId.m_remoteNumber);
             }
         }
 

@@ -19,6 +19,11 @@ namespace IPtoSerial.Tests
                 bench.StartDevice();
                 Assert.True(Bench.Start(new Server(), "1"));
 
+                // a remote that resets its connection at once leaves the port accepting
+                TcpClient reset = Bench.Connect(port);
+                reset.LingerState = new LingerOption(true, 0);
+                reset.Close();
+
                 using (TcpClient client = Bench.Connect(port))
                 {
                     Bench.Send(client, "to the device");
@@ -102,12 +107,16 @@ namespace IPtoSerial.Tests
             using (Bench bench = new Bench())
             {
                 bench.Section("1", "Bench", bench.CommPort);
-                Assert.False(new Server().ConfigurePorts("2", 115200));
+                Server server = new Server();
+                List<bool> local = new List<bool>();
+                server.LocalConnectStatusEvent += (sender, e) => local.Add(e);
+                Assert.False(server.ConfigurePorts("2", 115200));
+                Assert.Equal(new[] { false }, local);
             }
         }
 
         [Fact]
-        public void FilePlaybackWithoutItsAdapterIsRedButListens()
+        public void FilePlaybackWithoutItsAdapterStaysRedAndKeepsItsRemote()
         {
             using (Bench bench = new Bench())
             {
@@ -121,10 +130,13 @@ namespace IPtoSerial.Tests
                 Assert.True(server.ConfigurePorts("FPB", 0));
                 Assert.Equal(new[] { false }, local);
                 server.Listen();
-                using (TcpClient client = Bench.Connect(port))
-                {
-                    Assert.True(Bench.Until(() => remote));
-                }
+                TcpClient client = Bench.Connect(port);
+                Assert.True(Bench.Until(() => remote));
+                Bench.Send(client, "nowhere to go");
+                Assert.True(Bench.Until(() => local.Count == 2));
+                Assert.Equal(new[] { false, false }, local);
+                client.Close();
+                Assert.True(Bench.Until(() => !remote));
             }
         }
 
