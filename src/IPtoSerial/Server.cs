@@ -230,7 +230,7 @@ namespace IPtoSerial
                 m_socListener = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
 
                 // create the port number that accepts connection from any remote IP address. 
-                IPEndPoint ipLocal = new IPEndPoint(IPAddress.Any, (int)intListenPort);
+                IPEndPoint ipLocal = new IPEndPoint(IPAddress.Any, intListenPort);
                 m_socListener.Bind(ipLocal);
                 m_socListener.Listen(16);
                 m_socListener.BeginAccept(new AsyncCallback(OnRemoteConnect), null);
@@ -266,7 +266,7 @@ namespace IPtoSerial
                 string strLocalAddress = ((IPEndPoint)chsSocket.LocalEndPoint).Address.ToString();
                 string strLocalPort = ((IPEndPoint)chsSocket.LocalEndPoint).Port.ToString();
 
-                WaitForData(chsRemote, ((int)m_RemoteCount));
+                WaitForData(chsRemote, m_RemoteCount);
 
                 // this command will START data forwarding to attached PMU
                 // but only if command parameters to this PMU will allow this transmission                 
