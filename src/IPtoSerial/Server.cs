@@ -259,13 +259,6 @@ namespace IPtoSerial
                     m_workerRemoteList.Add(chsRemote);
                 }
 
-                string strRemoteAddress = ((IPEndPoint)chsSocket.RemoteEndPoint).Address.ToString();
-                int intRemotePort = ((IPEndPoint)chsSocket.RemoteEndPoint).Port;
-                string strPort = intRemotePort.ToString();
-
-                string strLocalAddress = ((IPEndPoint)chsSocket.LocalEndPoint).Address.ToString();
-                string strLocalPort = ((IPEndPoint)chsSocket.LocalEndPoint).Port.ToString();
-
                 WaitForData(chsRemote, m_RemoteCount);
 
                 // this command will START data forwarding to attached PMU
@@ -310,8 +303,6 @@ namespace IPtoSerial
             }
             catch (SocketException)
             {
-                string str = "Remote at " + theSocPkt.m_remoteAddress + " Disconnected" + "\n";
-
                 // remove remote from list.
                 lock (m_workerRemoteList)
                 {
@@ -389,7 +380,6 @@ namespace IPtoSerial
             }
             catch (SocketException)
             {
-                string str = "Remote at " + theSockId.m_remoteAddress + " Disconnected" + "\n";
                 theSockId.m_currentSocket.Close();
 
                 lock (m_workerRemoteList)
